@@ -204,7 +204,7 @@ namespace SOR2_Compression_Utility_Frontend
                 // before this call.
                 FileToByteArray(musicFile);
 
-                int offsetReplace = BitConverter.ToInt32(insertPoint);
+                int offsetReplace = BitConverter.ToInt32(insertPoint, 0);
                 // FileMode.Open requires the file to exist. The copy at the start of button1_Click
                 // provides it.
                 FileStream outputFile = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
@@ -228,7 +228,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 FileToByteArray(musicFile);
 
-                int offsetReplace = BitConverter.ToInt32(insertPoint);
+                int offsetReplace = BitConverter.ToInt32(insertPoint, 0);
                 FileStream outputFile = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
                 outputFile.Seek(offsetReplace, SeekOrigin.Begin);
                 outputFile.Write(fileData);
