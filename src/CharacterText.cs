@@ -17,7 +17,7 @@ namespace SOR2_Compression_Utility_Frontend
         private void CharacterText_Load(object sender, EventArgs e)
         {
             button4.Hide();
-            if(File.ReadLines(File.ReadLines(Application.StartupPath + "Config.ini").ElementAt(1)).ElementAt(183) == "0")
+            if(File.ReadLines(File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini")).ElementAt(1)).ElementAt(183) == "0")
             {
                 line22.Enabled = false;
                 line42.Enabled = false;
@@ -68,7 +68,7 @@ namespace SOR2_Compression_Utility_Frontend
         {
             try
             {
-                string basePath = File.ReadLines(Application.StartupPath + "Config.ini").ElementAt(1);
+                string basePath = File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini")).ElementAt(1);
 
                 // The input image is copied over the output first, with overwrite on. The writes
                 // below then only patch bytes in place, and the input is never opened for writing.

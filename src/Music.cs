@@ -176,7 +176,7 @@ namespace SOR2_Compression_Utility_Frontend
 
             // The second line (index 1) of Config.ini holds the path of the data file that every
             // hex offset below is read from.
-            var configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+            var configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
             string configFileAddress = configFile.ElementAt(1);
 
             var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -265,7 +265,7 @@ namespace SOR2_Compression_Utility_Frontend
         {
             // Reading this once here sets configFileAddress for the pointer table below even when
             // no song box is checked. This read sits outside the try.
-            var configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+            var configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
             string configFileAddress = configFile.ElementAt(1);
 
             try
@@ -282,7 +282,7 @@ namespace SOR2_Compression_Utility_Frontend
                 // then throws before anything is written for that track.
                 if (bgm00.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -296,7 +296,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm01.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -307,7 +307,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm02.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -318,7 +318,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm03.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -329,7 +329,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm04.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -340,7 +340,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm05.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -351,7 +351,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm06.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -362,7 +362,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm07.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -373,7 +373,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm08.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -384,7 +384,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm09.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -395,7 +395,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm10.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -406,7 +406,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm11.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -417,7 +417,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm12.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -428,7 +428,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm13.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -439,7 +439,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm14.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -450,7 +450,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm15.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -461,7 +461,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm16.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -472,7 +472,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm17.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -483,7 +483,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm18.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -494,7 +494,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm19.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -505,7 +505,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm20.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -516,7 +516,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm21.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -527,7 +527,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm22.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -538,7 +538,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm23.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -549,7 +549,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm24.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);
@@ -560,7 +560,7 @@ namespace SOR2_Compression_Utility_Frontend
 
                 if (bgm25.Checked)
                 {
-                    configFile = System.IO.File.ReadLines(Application.StartupPath + ("Config.ini"));
+                    configFile = System.IO.File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini"));
                     configFileAddress = configFile.ElementAt(1);
 
                     var fileDirectory = System.IO.File.ReadLines(configFileAddress);

@@ -62,7 +62,7 @@ namespace SOR2_Compression_Utility_Frontend
             {
                 // The second line (index 1) of Config.ini holds the path of the offsets file. Any
                 // read failure here goes to the catch below before the input ROM is copied.
-                string hack = File.ReadLines(Application.StartupPath + "Config.ini").ElementAt(1);
+                string hack = File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini")).ElementAt(1);
                 // The copy overwrites an existing output file. All later edits go to this copy, so
                 // the input ROM is never written. If a later step throws, the output is left as a
                 // plain copy, or with only some names written.
