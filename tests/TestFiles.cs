@@ -50,6 +50,14 @@ namespace SOR2_Compression_Utility_Frontend.Tests
             File.WriteAllBytes(InputRom, Rom);
         }
 
+        /// <summary>Points a form's input and output ROM boxes at this folder's ROMs.</summary>
+        public T Open<T>(T form) where T : Form
+        {
+            Field<TextBox>(form, "inputRom").Text = InputRom;
+            Field<TextBox>(form, "outputRom").Text = OutputRom;
+            return form;
+        }
+
         public int Offset(int line)
         {
             return Convert.ToInt32(DataLines[line], 16);
