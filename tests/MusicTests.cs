@@ -8,11 +8,6 @@ namespace SOR2_Compression_Utility_Frontend.Tests
 {
     public class MusicTests
     {
-        static void SetField(Music form, string name, string value)
-        {
-            form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, value);
-        }
-
         static byte[] BigEndian(int value)
         {
             return BitConverter.GetBytes(value).Reverse().ToArray();
@@ -34,8 +29,8 @@ namespace SOR2_Compression_Utility_Frontend.Tests
                     TestFiles.Field<CheckBox>(form, "bgm01").Checked = true;
                     TestFiles.Field<CheckBox>(form, "bgm03").Checked = true;
                 });
-                SetField(form, "bg1", Path.Combine(files.Folder, "song1.bin"));
-                SetField(form, "bg3", Path.Combine(files.Folder, "song3.bin"));
+                TestFiles.SetField(form, "bg1", Path.Combine(files.Folder, "song1.bin"));
+                TestFiles.SetField(form, "bg3", Path.Combine(files.Folder, "song3.bin"));
 
                 Assert.Equal(new[] { "Process Complete." }, TestFiles.Click(form, "button1_Click"));
 

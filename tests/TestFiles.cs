@@ -63,9 +63,19 @@ namespace SOR2_Compression_Utility_Frontend.Tests
             return Convert.ToInt32(DataLines[line], 16);
         }
 
+        static FieldInfo FieldOf(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+        }
+
         public static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return (T)FieldOf(form, name).GetValue(form);
+        }
+
+        public static void SetField(object form, string name, object value)
+        {
+            FieldOf(form, name).SetValue(form, value);
         }
 
         /// <summary>Calls a form's event handler as the program's click would.</summary>
