@@ -127,7 +127,7 @@ namespace SOR2_Compression_Utility_Frontend
                 // tail of the previous text. For example, "MAX" in line42 becomes "MAX  ", which
                 // is 5 bytes.
                 FillInTheBlanks();
-                FileStream outputWrite = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
+                using FileStream outputWrite = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
                 // Convert.ToInt32 with base 16 takes a hex string, so "1A2B" seeks to byte 6699. A
                 // value that is not hex throws a FormatException, and that error is shown by the
                 // catch below. Text goes out as ASCII, one byte per character. Any character

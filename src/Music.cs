@@ -207,7 +207,7 @@ namespace SOR2_Compression_Utility_Frontend
                 int offsetReplace = BitConverter.ToInt32(insertPoint, 0);
                 // FileMode.Open requires the file to exist. The copy at the start of button1_Click
                 // provides it.
-                FileStream outputFile = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
+                using FileStream outputFile = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
                 // Seeking to the old end and writing there extends the file, so the song lands
                 // directly after the previous contents.
                 outputFile.Seek(offsetReplace, SeekOrigin.Begin);
@@ -229,7 +229,7 @@ namespace SOR2_Compression_Utility_Frontend
                 FileToByteArray(musicFile);
 
                 int offsetReplace = BitConverter.ToInt32(insertPoint, 0);
-                FileStream outputFile = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
+                using FileStream outputFile = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
                 outputFile.Seek(offsetReplace, SeekOrigin.Begin);
                 outputFile.Write(fileData);
                 outputFile.Seek(Convert.ToInt32(mapPointer, 16), SeekOrigin.Begin);
@@ -1392,7 +1392,7 @@ namespace SOR2_Compression_Utility_Frontend
                 // This local FileStream shadows the outputRom text box. The file written here is
                 // the conversion output named in textBox1, not the ROM. FileMode.Create truncates
                 // the copy made above, so the result holds only the bytes written below.
-                FileStream outputRom = File.Open(textBox1.Text, FileMode.Create, FileAccess.ReadWrite);
+                using FileStream outputRom = File.Open(textBox1.Text, FileMode.Create, FileAccess.ReadWrite);
                 // Fixed four-byte header that is written before the song data.
                 outputRom.WriteByte(0x00);
                 outputRom.WriteByte(0xC2);
@@ -1459,7 +1459,7 @@ namespace SOR2_Compression_Utility_Frontend
                 // The local FileStream shadows the outputRom text box, so the path has to be
                 // reached through this.outputRom. The file is opened and the offset parsed even
                 // when no branch matches, so a non-hex offset still throws.
-                FileStream outputRom = File.Open(this.outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
+                using FileStream outputRom = File.Open(this.outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
                 outputRom.Seek(Convert.ToInt32(pointerOffset, 16), SeekOrigin.Begin);
                 // The id equals the track number for "00" to "11" (0x00 to 0x0B). From "12" on it
                 // runs ahead: "12" to "14" map to 0x0D to 0x0F, and "15" to "25" map to 0x11 to
