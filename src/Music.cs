@@ -1389,25 +1389,25 @@ namespace SOR2_Compression_Utility_Frontend
 
 
 
-                // This local FileStream shadows the outputRom text box. The file written here is
-                // the conversion output named in textBox1, not the ROM. FileMode.Create truncates
-                // the copy made above, so the result holds only the bytes written below.
-                using FileStream outputRom = File.Open(textBox1.Text, FileMode.Create, FileAccess.ReadWrite);
+                // The file written here is the conversion output named in textBox1, not the ROM.
+                // FileMode.Create truncates the copy made above, so the result holds only the
+                // bytes written below.
+                using FileStream outputFile = File.Open(textBox1.Text, FileMode.Create, FileAccess.ReadWrite);
                 // Fixed four-byte header that is written before the song data.
-                outputRom.WriteByte(0x00);
-                outputRom.WriteByte(0xC2);
-                outputRom.WriteByte(0x58);
-                outputRom.WriteByte(0xCE);
+                outputFile.WriteByte(0x00);
+                outputFile.WriteByte(0xC2);
+                outputFile.WriteByte(0x58);
+                outputFile.WriteByte(0xCE);
 
-                outputRom.Write(bytes, 0, bytes.Length);
+                outputFile.Write(bytes, 0, bytes.Length);
 
                 // Four 0xFF bytes close the song data.
-                outputRom.WriteByte(0xFF);
-                outputRom.WriteByte(0xFF);
-                outputRom.WriteByte(0xFF);
-                outputRom.WriteByte(0xFF);
+                outputFile.WriteByte(0xFF);
+                outputFile.WriteByte(0xFF);
+                outputFile.WriteByte(0xFF);
+                outputFile.WriteByte(0xFF);
 
-                outputRom.Close();
+                outputFile.Close();
 
                 MessageBox.Show("Mub Converted to Bin Successfully!", "Process Complete", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -1456,175 +1456,174 @@ namespace SOR2_Compression_Utility_Frontend
         {
             if (newValue != null)
             {
-                // The local FileStream shadows the outputRom text box, so the path has to be
-                // reached through this.outputRom. The file is opened and the offset parsed even
-                // when no branch matches, so a non-hex offset still throws.
-                using FileStream outputRom = File.Open(this.outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
-                outputRom.Seek(Convert.ToInt32(pointerOffset, 16), SeekOrigin.Begin);
+                // The file is opened and the offset parsed even when no branch matches, so a
+                // non-hex offset still throws.
+                using FileStream outputFile = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
+                outputFile.Seek(Convert.ToInt32(pointerOffset, 16), SeekOrigin.Begin);
                 // The id equals the track number for "00" to "11" (0x00 to 0x0B). From "12" on it
                 // runs ahead: "12" to "14" map to 0x0D to 0x0F, and "15" to "25" map to 0x11 to
                 // 0x1B. The ids 0x0C and 0x10 are never written.
                 if (newValue == "00")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x00);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x00);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "01")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "02")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x02);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x02);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "03")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x03);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x03);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "04")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x04);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x04);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "05")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x05);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x05);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "06")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x06);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x06);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "07")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x07);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x07);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "08")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x08);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x08);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "09")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x09);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x09);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "10")
                 {
                     // The box holds decimal text, so "10" is written as 0x0A.
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x0A);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x0A);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "11")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x0B);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x0B);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "12")
                 {
                     // From here the id is one above the track number, so "12" writes 01 0D 72.
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x0D);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x0D);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "13")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x0E);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x0E);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "14")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x0F);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x0F);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "15")
                 {
                     // From here the id is two above the track number: "15" writes 01 11 72 and
                     // "25" writes 01 1B 72.
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x11);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x11);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "16")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x12);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x12);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "17")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x13);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x13);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "18")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x14);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x14);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "19")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x15);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x15);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "20")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x16);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x16);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "21")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x17);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x17);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "22")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x18);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x18);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "23")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x19);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x19);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "24")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x1A);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x1A);
+                    outputFile.WriteByte(0x72);
                 }
                 else if (newValue == "25")
                 {
-                    outputRom.WriteByte(0x01);
-                    outputRom.WriteByte(0x1B);
-                    outputRom.WriteByte(0x72);
+                    outputFile.WriteByte(0x01);
+                    outputFile.WriteByte(0x1B);
+                    outputFile.WriteByte(0x72);
                 }
-                outputRom.Close();
+                outputFile.Close();
 
             }
         }
