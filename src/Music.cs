@@ -184,7 +184,7 @@ namespace SOR2_Compression_Utility_Frontend
             // from. The same base is used for every track.
             string mapInsertPointer = fileDirectory.ElementAt(262);
 
-            if (((System.IO.File.ReadLines(configFileAddress)).ElementAt(183)) == "0")
+            if (System.IO.File.ReadLines(configFileAddress).ElementAt(183) == "0")
             {
 
 
@@ -192,9 +192,8 @@ namespace SOR2_Compression_Utility_Frontend
                 // starting exactly at that length.
                 FileToByteArray(outputRom.Text);
 
-                // insertPoint is the ROM length before insertion. It goes through bytes and comes
-                // back unchanged as offsetReplace below.
-                byte[] insertPoint = BitConverter.GetBytes(fileData.Length);
+                // offsetReplace is the ROM length before insertion.
+                int offsetReplace = fileData.Length;
                 // The table value is the ROM length minus the base. For example, a 0x200000-byte
                 // ROM and a base of "100000" give 0x100000. If the ROM is shorter than the base,
                 // the difference is negative and its two's-complement bytes are written.
@@ -204,7 +203,6 @@ namespace SOR2_Compression_Utility_Frontend
                 // before this call.
                 FileToByteArray(musicFile);
 
-                int offsetReplace = BitConverter.ToInt32(insertPoint, 0);
                 // FileMode.Open requires the file to exist. The copy at the start of button1_Click
                 // provides it.
                 using FileStream outputFile = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
@@ -223,12 +221,11 @@ namespace SOR2_Compression_Utility_Frontend
             {
                 FileToByteArray(outputRom.Text);
 
-                byte[] insertPoint = BitConverter.GetBytes(fileData.Length);
+                int offsetReplace = fileData.Length;
                 byte[] mapPointerValue = BitConverter.GetBytes(fileData.Length - Convert.ToInt32(mapInsertPointer, 16));
 
                 FileToByteArray(musicFile);
 
-                int offsetReplace = BitConverter.ToInt32(insertPoint, 0);
                 using FileStream outputFile = File.Open(outputRom.Text, FileMode.Open, FileAccess.ReadWrite);
                 outputFile.Seek(offsetReplace, SeekOrigin.Begin);
                 outputFile.Write(fileData);
@@ -1370,22 +1367,21 @@ namespace SOR2_Compression_Utility_Frontend
                 File.Copy(textBox2.Text, textBox1.Text, true);
                 FileToByteArray(textBox1.Text);
 
-                byte[] fileNameWithHeader = File.ReadAllBytes(textBox2.Text);
+                byte[] mubData = File.ReadAllBytes(textBox2.Text);
 
-                // fullShortFile is the end of the kept span, the source length minus 104. For a
+                // spanEnd is the end of the kept span, the source length minus 104. For a
                 // 1000-byte source it is 896, so bytes 80 to 895 are kept.
-                int fullShortFile = fileNameWithHeader.Length - 104;
-                string shortFile = fullShortFile.ToString();
+                int spanEnd = mubData.Length - 104;
 
                 // The buffer is the source length minus 180, four bytes more than the span copied
                 // into it, so it always ends with four zero bytes. For 1000 bytes that is an
                 // 820-byte buffer with 816 bytes copied, and an output of 4 + 820 + 4 = 828 bytes.
                 // A source under 180 bytes makes the size negative and throws. A source of 180 to
                 // 183 bytes makes the copy count negative, and BlockCopy throws.
-                var bytes = new byte[fileNameWithHeader.Length - 180];
-                // The count is shortFile minus 80, which is the source length minus 184 (816 for a
+                var bytes = new byte[mubData.Length - 180];
+                // The count is spanEnd minus 80, which is the source length minus 184 (816 for a
                 // 1000-byte source).
-                Buffer.BlockCopy(fileNameWithHeader, 80, bytes, 0, Convert.ToInt32(shortFile) - 80);
+                Buffer.BlockCopy(mubData, 80, bytes, 0, spanEnd - 80);
 
 
 
