@@ -37,7 +37,7 @@ namespace SOR2_Compression_Utility_Frontend
         private void button3_Click(object sender, EventArgs e)
         {
             // CheckFileExists is false so that a new output file name can be chosen.
-            SaveFileDialog openFileDialog1 = new SaveFileDialog()
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog()
             {
                 InitialDirectory = Application.ExecutablePath,
                 Title = "Save binary ROM Files",
@@ -48,9 +48,9 @@ namespace SOR2_Compression_Utility_Frontend
                 FilterIndex = 0,
             };
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                outputRom.Text = openFileDialog1.FileName;
+                outputRom.Text = saveFileDialog1.FileName;
             }
         }
 
@@ -62,34 +62,34 @@ namespace SOR2_Compression_Utility_Frontend
             {
                 // The second line (index 1) of Config.ini holds the path of the offsets file. Any
                 // read failure here goes to the catch below before the input ROM is copied.
-                string hack = File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini")).ElementAt(1);
+                string basePath = File.ReadLines(Path.Combine(Application.StartupPath, "Config.ini")).ElementAt(1);
                 // The copy overwrites an existing output file. All later edits go to this copy, so
                 // the input ROM is never written. If a later step throws, the output is left as a
                 // plain copy, or with only some names written.
                 File.Copy(inputRom.Text, outputRom.Text, true);
-                string st1 = File.ReadLines(hack).ElementAt(238);
-                string st2 = File.ReadLines(hack).ElementAt(239);
-                string st3 = File.ReadLines(hack).ElementAt(240);
-                string st4 = File.ReadLines(hack).ElementAt(241);
-                string st5 = File.ReadLines(hack).ElementAt(242);
-                string st6 = File.ReadLines(hack).ElementAt(243);
-                string st7 = File.ReadLines(hack).ElementAt(244);
-                string st8 = File.ReadLines(hack).ElementAt(245);
-                string st9 = File.ReadLines(hack).ElementAt(246);
-                string st10 = File.ReadLines(hack).ElementAt(247);
-                string st11 = File.ReadLines(hack).ElementAt(248);
-                string st12 = File.ReadLines(hack).ElementAt(249);
-                string st13 = File.ReadLines(hack).ElementAt(250);
-                string st14 = File.ReadLines(hack).ElementAt(251);
-                string st15 = File.ReadLines(hack).ElementAt(252);
-                string st16 = File.ReadLines(hack).ElementAt(253);
-                string st17 = File.ReadLines(hack).ElementAt(254);
-                string st18 = File.ReadLines(hack).ElementAt(255);
-                string st19 = File.ReadLines(hack).ElementAt(256);
-                string st20 = File.ReadLines(hack).ElementAt(257);
-                string st21 = File.ReadLines(hack).ElementAt(258);
-                string st22 = File.ReadLines(hack).ElementAt(259);
-                string st23 = File.ReadLines(hack).ElementAt(260);
+                string st1 = File.ReadLines(basePath).ElementAt(238);
+                string st2 = File.ReadLines(basePath).ElementAt(239);
+                string st3 = File.ReadLines(basePath).ElementAt(240);
+                string st4 = File.ReadLines(basePath).ElementAt(241);
+                string st5 = File.ReadLines(basePath).ElementAt(242);
+                string st6 = File.ReadLines(basePath).ElementAt(243);
+                string st7 = File.ReadLines(basePath).ElementAt(244);
+                string st8 = File.ReadLines(basePath).ElementAt(245);
+                string st9 = File.ReadLines(basePath).ElementAt(246);
+                string st10 = File.ReadLines(basePath).ElementAt(247);
+                string st11 = File.ReadLines(basePath).ElementAt(248);
+                string st12 = File.ReadLines(basePath).ElementAt(249);
+                string st13 = File.ReadLines(basePath).ElementAt(250);
+                string st14 = File.ReadLines(basePath).ElementAt(251);
+                string st15 = File.ReadLines(basePath).ElementAt(252);
+                string st16 = File.ReadLines(basePath).ElementAt(253);
+                string st17 = File.ReadLines(basePath).ElementAt(254);
+                string st18 = File.ReadLines(basePath).ElementAt(255);
+                string st19 = File.ReadLines(basePath).ElementAt(256);
+                string st20 = File.ReadLines(basePath).ElementAt(257);
+                string st21 = File.ReadLines(basePath).ElementAt(258);
+                string st22 = File.ReadLines(basePath).ElementAt(259);
+                string st23 = File.ReadLines(basePath).ElementAt(260);
                 // Padding must run before the writes. Each name then writes exactly eight bytes
                 // and covers the whole old name. The padded text also stays visible in the boxes.
                 FillInTheBlanks();
